@@ -13,6 +13,8 @@ foreach (var field in typeof(Erase).GetFields())
     field.SetValue(erase, Activator.CreateInstance(field.FieldType));
 }
 erase.InputTextName.text = args[1];
+var slotLabel = new[] { erase.BoutText1, erase.BoutText2, erase.BoutText3 }[Variables.Index];
+var missions = new[] { erase.BoutMission1, erase.BoutMission2, erase.BoutMission3, erase.BoutMission4 };
 
 foreach (var press in args.Skip(2))
 {
@@ -24,8 +26,6 @@ foreach (var press in args.Skip(2))
         _ => throw new ArgumentException("unknown press: " + press)
     };
     pressed();
-    var slotLabel = new[] { erase.BoutText1, erase.BoutText2, erase.BoutText3 }[Variables.Index].text;
-    var open = new[] { erase.BoutMission1, erase.BoutMission2, erase.BoutMission3, erase.BoutMission4 }.All(b => b.interactable);
     Console.WriteLine($"{press}: scene {SceneManager.LoadedScene}, level {Variables.level}, pilot \"{Variables.playerName}\", "
-        + $"health {Variables.Vie}, score {Variables.Point}, greeting \"{erase.TextBonj.text}\", slot \"{slotLabel}\", missions open {open}");
+        + $"health {Variables.Vie}, score {Variables.Point}, greeting \"{erase.TextBonj.text}\", slot \"{slotLabel.text}\", missions open {missions.All(b => b.interactable)}");
 }
